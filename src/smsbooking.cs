@@ -299,14 +299,23 @@ namespace bookACab
         {
             // location.xml lives beside the executable.
             string filepath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName) + "\\location.xml";
+            // On first start there is no file yet: it begins with an empty root, as Load needs one.
+            if (!File.Exists(filepath))
+                File.WriteAllText(filepath, "<root></root>");
             // FileShare.ReadWrite leaves the file open to other readers and writers while it
             // loads.
             FileStream fs = new FileStream(filepath, FileMode.OpenOrCreate, FileAccess.Read, FileShare.ReadWrite);
             XmlDocument xmlDoc = new XmlDocument();
             // No external resources are resolved while loading.
             xmlDoc.XmlResolver = null;
-            xmlDoc.Load(fs);
-            fs.Close();
+            try
+            {
+                xmlDoc.Load(fs);
+            }
+            finally
+            {
+                fs.Close();
+            }
             XmlNodeList favouriteNodeList = xmlDoc.GetElementsByTagName("Favourite");
 
             TextItem divider = new TextItem(this.sliderList1);

@@ -13,9 +13,15 @@ namespace bookACab
             xmlpath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName) + @"\location.xml";
             FileStream fs = new FileStream(xmlpath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
             XmlDocument xmldoc = new XmlDocument();
-            xmldoc.Load(fs);
-            // The read stream must close before the same file is reopened with Truncate.
-            fs.Close();
+            try
+            {
+                xmldoc.Load(fs);
+            }
+            finally
+            {
+                // The read stream must close before the same file is reopened with Truncate.
+                fs.Close();
+            }
             // index is zero-based over every child node of the root, so any comment or whitespace
             // node would shift it.
             xmldoc.DocumentElement.RemoveChild(xmldoc.DocumentElement.ChildNodes[index]);
@@ -30,8 +36,14 @@ namespace bookACab
             xmlpath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName) + @"\location.xml";
             FileStream fs = new FileStream(xmlpath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
             XmlDocument xmldoc = new XmlDocument();
-            xmldoc.Load(fs);
-            fs.Close();
+            try
+            {
+                xmldoc.Load(fs);
+            }
+            finally
+            {
+                fs.Close();
+            }
             XmlNode tempnode = xmldoc.DocumentElement.ChildNodes[index];
             // Relies on the Title, Address, PickupPt child order that addFavourite writes.
             tempnode.ChildNodes[0].InnerText = title;
@@ -55,8 +67,14 @@ namespace bookACab
             xmlpath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName) + @"\location.xml";
             FileStream fs = new FileStream(xmlpath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
             XmlDocument xmldoc = new XmlDocument();
-            xmldoc.Load(fs);
-            fs.Close();
+            try
+            {
+                xmldoc.Load(fs);
+            }
+            finally
+            {
+                fs.Close();
+            }
             XmlElement parent = xmldoc.DocumentElement;
             XmlElement child = xmldoc.CreateElement("Favourite");
             parent.AppendChild(child);

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Windows.Forms;
+using ARBOControls.PPC.SliderList;
 using NUnit.Framework;
 
 namespace bookACab.Tests
@@ -19,6 +21,11 @@ namespace bookACab.Tests
             Assert.AreEqual(3, list.Items.Count);
             Assert.AreEqual("Work", Item(1).HeadlineText);
             Assert.AreEqual(" Gate B\n 1 Office Rd", Item(1).Text);
+
+            File.Delete(Xml);
+            using (Form1 first = new Form1())
+                Assert.AreEqual(0, Get<SliderList>(Get<smsbooking>(first, "smsbooking1"), "sliderList1").Items.Count, "first start, no location.xml");
+            Assert.AreEqual(0, Saved().Count);
         }
 
         [Test]
