@@ -16,9 +16,9 @@ namespace bookACab
         private void InitializeComponent()
         {
             this.mainMenu1 = new System.Windows.Forms.MainMenu();
-            this.menuItem1 = new System.Windows.Forms.MenuItem();
-            this.menuItem2 = new System.Windows.Forms.MenuItem();
-            this.menuItem4 = new System.Windows.Forms.MenuItem();
+            this.menuItemExit = new System.Windows.Forms.MenuItem();
+            this.menuItemMenu = new System.Windows.Forms.MenuItem();
+            this.menuItemVersion = new System.Windows.Forms.MenuItem();
             this.dockIconPanel = new System.Windows.Forms.Panel();
             this.dockIcon2 = new System.Windows.Forms.PictureBox();
             this.dockIcon1 = new System.Windows.Forms.PictureBox();
@@ -30,23 +30,23 @@ namespace bookACab
             // 
             // mainMenu1
             // 
-            this.mainMenu1.MenuItems.Add(this.menuItem1);
-            this.mainMenu1.MenuItems.Add(this.menuItem2);
+            this.mainMenu1.MenuItems.Add(this.menuItemExit);
+            this.mainMenu1.MenuItems.Add(this.menuItemMenu);
             // 
-            // menuItem1
+            // menuItemExit
             // 
-            this.menuItem1.Text = "Exit";
-            this.menuItem1.Click += new System.EventHandler(this.menuItem1_Click);
+            this.menuItemExit.Text = "Exit";
+            this.menuItemExit.Click += new System.EventHandler(this.menuItemExit_Click);
             // 
-            // menuItem2
+            // menuItemMenu
             // 
-            this.menuItem2.MenuItems.Add(this.menuItem4);
-            this.menuItem2.Text = "Menu";
+            this.menuItemMenu.MenuItems.Add(this.menuItemVersion);
+            this.menuItemMenu.Text = "Menu";
             // 
-            // menuItem4
+            // menuItemVersion
             // 
-            this.menuItem4.Text = "Version";
-            this.menuItem4.Click += new System.EventHandler(this.menuItem4_Click);
+            this.menuItemVersion.Text = "Version";
+            this.menuItemVersion.Click += new System.EventHandler(this.menuItemVersion_Click);
             // 
             // dockIconPanel
             // 
@@ -118,9 +118,9 @@ namespace bookACab
         }
 
         private System.Windows.Forms.MainMenu mainMenu1;
-        private System.Windows.Forms.MenuItem menuItem1;
-        private System.Windows.Forms.MenuItem menuItem2;
-        private System.Windows.Forms.MenuItem menuItem4;
+        private System.Windows.Forms.MenuItem menuItemExit;
+        private System.Windows.Forms.MenuItem menuItemMenu;
+        private System.Windows.Forms.MenuItem menuItemVersion;
         private System.Windows.Forms.Panel dockIconPanel;
         private System.Windows.Forms.PictureBox dockIcon1;
         private System.Windows.Forms.PictureBox dockIcon2;

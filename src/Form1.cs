@@ -47,12 +47,12 @@ namespace bookACab
             phonebooking1.Visible = false;
 
         }
-        private void menuItem1_Click(object sender, EventArgs e)
+        private void menuItemExit_Click(object sender, EventArgs e)
         {
             Application.Exit();
         }
         // Version
-        private void menuItem4_Click(object sender, EventArgs e)
+        private void menuItemVersion_Click(object sender, EventArgs e)
         {
             // Hiding both booking pages reveals aboutus1, which is never hidden and sits beneath
             // them in the control order.

@@ -37,7 +37,7 @@ namespace bookACab.Tests
             Assert.IsFalse(sms.Visible);
             Assert.IsTrue(Shows(Get<PictureBox>(form, "dockIcon2").Image, "dock_icons_2_on"));
 
-            Call(form, "menuItem4_Click");
+            Call(form, "menuItemVersion_Click");
             Assert.IsFalse(Get<phonebooking>(form, "phonebooking1").Visible);
             Assert.IsFalse(sms.Visible);
             Assert.IsTrue(Get<aboutus>(form, "aboutus1").Visible);
@@ -47,7 +47,7 @@ namespace bookACab.Tests
             Assert.IsFalse(Get<PictureBox>(sms, "buttonDone").Visible, "the SMS icon leaves edit mode");
             Assert.IsTrue(Get<PictureBox>(sms, "buttonEdit").Visible);
 
-            Call(form, "menuItem1_Click");
+            Call(form, "menuItemExit_Click");
             Assert.IsFalse(form.Visible);
         }
 
