@@ -25,7 +25,7 @@ namespace bookACab
 		private System.Windows.Forms.PictureBox iconTransCab;
 		private System.Windows.Forms.PictureBox iconPrime;
 		private System.Windows.Forms.PictureBox iconYellowTop;
-		private System.Windows.Forms.PictureBox iconCityCabComfort;
+		private System.Windows.Forms.PictureBox iconCityCab;
 
 		public bool isVGA=true;
 
@@ -45,10 +45,9 @@ namespace bookACab
 			InitializeComponent();
 
 			headerScreen1.Image=images.header_main; 
-			// iconCityCabComfort uses the iconCityCab images and handlers, and iconDialACab uses
-			// the iconComfort images. Keep these pairings the same here and in the MouseDown and
-			// MouseUp handlers.
-			iconCityCabComfort.Image=images.iconCityCab;
+			// iconDialACab uses the iconComfort images. Keep this pairing the same here and in its
+			// MouseDown and MouseUp handlers.
+			iconCityCab.Image=images.iconCityCab;
 			iconDialACab.Image=images.iconComfort;
 			iconPremier.Image=images.iconPremier;
 			iconSmart.Image=images.iconSmart;
@@ -128,12 +127,12 @@ namespace bookACab
 
 		private void iconCityCab_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			iconCityCabComfort.Image=images.iconCityCab_on;
+			iconCityCab.Image=images.iconCityCab_on;
 		}
 
 		private void iconCityCab_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			iconCityCabComfort.Image=images.iconCityCab;
+			iconCityCab.Image=images.iconCityCab;
 		}
 
 		private void iconPremier_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
@@ -221,7 +220,7 @@ namespace bookACab
 		private void InitializeComponent()
 		{
 			this.panelScreen1 = new System.Windows.Forms.Panel();
-			this.iconCityCabComfort = new System.Windows.Forms.PictureBox();
+			this.iconCityCab = new System.Windows.Forms.PictureBox();
 			this.iconYellowTop = new System.Windows.Forms.PictureBox();
 			this.iconPrime = new System.Windows.Forms.PictureBox();
 			this.iconPremier = new System.Windows.Forms.PictureBox();
@@ -236,7 +235,7 @@ namespace bookACab
 			// panelScreen1
 			// 
 			this.panelScreen1.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(201)), ((System.Byte)(228)), ((System.Byte)(246)));
-			this.panelScreen1.Controls.Add(this.iconCityCabComfort);
+			this.panelScreen1.Controls.Add(this.iconCityCab);
 			this.panelScreen1.Controls.Add(this.iconYellowTop);
 			this.panelScreen1.Controls.Add(this.iconPrime);
 			this.panelScreen1.Controls.Add(this.iconPremier);
@@ -249,13 +248,13 @@ namespace bookACab
 			this.panelScreen1.Location = new System.Drawing.Point(0, 0);
 			this.panelScreen1.Name = "panelScreen1";
 			this.panelScreen1.Size = new System.Drawing.Size(240, 226);
-			this.iconCityCabComfort.Location = new System.Drawing.Point(125, 183);
-			this.iconCityCabComfort.Name = "iconCityCabComfort";
-			this.iconCityCabComfort.Size = new System.Drawing.Size(100, 36);
-			this.iconCityCabComfort.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-			this.iconCityCabComfort.Click += new System.EventHandler(this.iconCityCab_Click);
-			this.iconCityCabComfort.MouseDown += new System.Windows.Forms.MouseEventHandler(this.iconCityCab_MouseDown);
-			this.iconCityCabComfort.MouseUp += new System.Windows.Forms.MouseEventHandler(this.iconCityCab_MouseUp);
+			this.iconCityCab.Location = new System.Drawing.Point(125, 183);
+			this.iconCityCab.Name = "iconCityCab";
+			this.iconCityCab.Size = new System.Drawing.Size(100, 36);
+			this.iconCityCab.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+			this.iconCityCab.Click += new System.EventHandler(this.iconCityCab_Click);
+			this.iconCityCab.MouseDown += new System.Windows.Forms.MouseEventHandler(this.iconCityCab_MouseDown);
+			this.iconCityCab.MouseUp += new System.Windows.Forms.MouseEventHandler(this.iconCityCab_MouseUp);
 			this.iconYellowTop.Location = new System.Drawing.Point(125, 137);
 			this.iconYellowTop.Name = "iconYellowTop";
 			this.iconYellowTop.Size = new System.Drawing.Size(100, 36);

@@ -143,7 +143,7 @@ namespace bookACab.Tests
             string[,] icons = {
                 { "iconSmart", "64857777" }, { "iconSmrt", "65558888" }, { "iconDialACab", "65521111" },
                 { "iconPremier", "63636888" }, { "iconTransCab", "65553333" }, { "iconPrime", "67780808" },
-                { "iconYellowTop", "62935545" }, { "iconCityCabComfort", "65521111" } };
+                { "iconYellowTop", "62935545" }, { "iconCityCab", "65521111" } };
             for (int i = 0; i < icons.GetLength(0); i++)
             {
                 string dialled = Output(() => Raise(Get<PictureBox>(phone, icons[i, 0]), "OnClick", EventArgs.Empty));
@@ -163,7 +163,7 @@ namespace bookACab.Tests
                 { sms, "buttonCancel", "buttons_cancel" }, { sms, "editDown", "down" }, { sms, "editUp", "up" },
                 { phone, "iconSmart", "iconSmart" }, { phone, "iconSmrt", "iconSmrt" }, { phone, "iconDialACab", "iconComfort" },
                 { phone, "iconPremier", "iconPremier" }, { phone, "iconTransCab", "iconTransCab" }, { phone, "iconPrime", "iconPrime" },
-                { phone, "iconYellowTop", "iconYellowTop" }, { phone, "iconCityCabComfort", "iconCityCab" } };
+                { phone, "iconYellowTop", "iconYellowTop" }, { phone, "iconCityCab", "iconCityCab" } };
             MouseEventArgs press = new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0);
             for (int i = 0; i < buttons.GetLength(0); i++)
             {
