@@ -207,7 +207,7 @@ namespace ARBOControls.PPC.SliderList
         protected override void OnMouseWheel(MouseEventArgs e)
         {
             base.OnMouseWheel(e);
-            this.TopIndex -= e.Delta / 120;
+            this.TopIndex -= e.Delta / SystemInformation.MouseWheelScrollDelta;
         }
     }
 }
